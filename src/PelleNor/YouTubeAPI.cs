@@ -16,12 +16,8 @@ namespace PelleNor {
 			return GetListRecord( uri );
 		}
 
-		/// <summary>
-		/// The keyword is appended to the query as given, so any reserved URL characters in it
-		/// change the request.
-		/// </summary>
 		public YouTubeVideoDetail[] GetListByKeyword( string keyword ) {
-			string uri = "http://youtube.com/api2_rest?method=youtube.videos.list_by_tag&dev_id=" + developerId + "&tag=" + keyword;
+			string uri = "http://youtube.com/api2_rest?method=youtube.videos.list_by_tag&dev_id=" + developerId + "&tag=" + WebUtility.UrlEncode( keyword );
 			return GetListRecord( uri );
 		}
 

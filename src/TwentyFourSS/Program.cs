@@ -54,9 +54,11 @@ namespace TwentyFourSS
 		}
 
 		public static void MainThreadUnhandledException(object sender, ThreadExceptionEventArgs e) {
+			ShowErrorMessage(e.Exception, "MainThreadUnhandledException");
 		}
 
 		public static void ThreadUnhandledException(object sender, UnhandledExceptionEventArgs e) {
+			ShowErrorMessage(e.ExceptionObject as Exception, "ThreadUnhandledException");
 		}
 		
 		public static void ShowErrorMessage(Exception ex, string extraMessage) {

@@ -515,8 +515,7 @@ namespace TwentyFourSS {
             {
                 LocalPictureDetail target = videoList[playingVideo] as LocalPictureDetail;
                 status.pageType = 3;
-                // Pictures never set status.loading, so it stays -1. The pane is treated as free
-                // again on its next poll.
+                status.loading = playingVideo;
                 Bitmap image = new Bitmap(target.location);
                 status.control.Size = EmbedVideoPage.GetFillSize(width * 9 / 10, height * 9 / 10, image.Width, image.Height);
                 status.control.Location = new Point(
@@ -625,7 +624,7 @@ namespace TwentyFourSS {
 
             switch (state)
             {
-                case YouTubePlayerAPI.PlayerState.ENDED:
+                case YouTubePlayerAPI.PlayerState.ended:
                     // Setting loading to -1 marks the pane free, so the polling timer loads new
                     // media into it.
                     status.loading = -1;
