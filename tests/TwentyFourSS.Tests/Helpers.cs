@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -57,6 +58,19 @@ namespace TwentyFourSS.Tests
         public static Rectangle PaneRectangle(object pane)
         {
             return new Rectangle(Field<Point>(pane, "location"), Field<Size>(pane, "size"));
+        }
+
+        // A new temp folder holding a small picture under each of the given names.
+        public static string Folder(params string[] files)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            foreach (string file in files) {
+                string path = Path.Combine(dir, file);
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
+                using (var picture = new Bitmap(200, 100))
+                    picture.Save(path);
+            }
+            return dir;
         }
 
         // Pumps the message loop until the condition holds or the time is up.

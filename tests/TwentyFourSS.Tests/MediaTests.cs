@@ -12,18 +12,6 @@ namespace TwentyFourSS.Tests
 {
     public class MediaTests : SettingsReset
     {
-        static string Folder(params string[] files)
-        {
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            foreach (string file in files) {
-                string path = Path.Combine(dir, file);
-                Directory.CreateDirectory(Path.GetDirectoryName(path));
-                using (var picture = new Bitmap(200, 100))
-                    picture.Save(path);
-            }
-            return dir;
-        }
-
         static List<MediaDetail> VideoList(ScreenSaverForm form)
         {
             return Reach.Field<List<MediaDetail>>(form, "videoList");
@@ -33,7 +21,7 @@ namespace TwentyFourSS.Tests
         public void PanesTakeTheListItemsInTurnAndKeepThem()
         {
             Settings.Default.LocationType = 6;
-            Settings.Default.MyPictSearchPath = Folder("a.png", "b.png", "c.png");
+            Settings.Default.MyPictSearchPath = Reach.Folder("a.png", "b.png", "c.png");
             var form = new ScreenSaverForm();
             form.Show();
             object[] panes = Reach.Panes(form);
@@ -47,8 +35,8 @@ namespace TwentyFourSS.Tests
         [Fact]
         public void LocalSearchTakesListedExtensionsFromSubFolders()
         {
-            Settings.Default.MyVideoSearchPath = Folder("a.avi", "sub/b.wmv", "c.mpg", "sub/deeper/d.mpeg", "e.mp4");
-            Settings.Default.MyPictSearchPath = Folder("p.bmp", "sub/q.jpg", "r.jpeg", "sub/s.png", "t.gif");
+            Settings.Default.MyVideoSearchPath = Reach.Folder("a.avi", "sub/b.wmv", "c.mpg", "sub/deeper/d.mpeg", "e.mp4");
+            Settings.Default.MyPictSearchPath = Reach.Folder("p.bmp", "sub/q.jpg", "r.jpeg", "sub/s.png", "t.gif");
             using (var form = new ScreenSaverForm()) {
                 var args = new DoWorkEventArgs(null);
                 Reach.Call(form, "myVideoThread_DoWork", null, args);
@@ -71,7 +59,7 @@ namespace TwentyFourSS.Tests
         [Fact]
         public void PicturePaneFitsThePictureAndStaysBusyUntilItsTimeout()
         {
-            string dir = Folder("wide.png");
+            string dir = Reach.Folder("wide.png");
             var form = new ScreenSaverForm();
             form.Show();
             VideoList(form).Add(new LocalPictureDetail(Path.Combine(dir, "wide.png")));

@@ -48,23 +48,12 @@ namespace TwentyFourSS.Tests
 
     public class YouTubeTests : SettingsReset, IClassFixture<YouTubeStub>
     {
-        static string Folder(params string[] files)
-        {
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            foreach (string file in files) {
-                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(dir, file)));
-                using (var picture = new Bitmap(200, 100))
-                    picture.Save(Path.Combine(dir, file));
-            }
-            return dir;
-        }
-
         [Fact]
         public void SaverGathersYouTubeVideosLocalVideosAndPicturesIntoOneList()
         {
             Settings.Default.YouTubeKeyword = "cats";
-            Settings.Default.MyVideoSearchPath = Folder("clip.avi");
-            Settings.Default.MyPictSearchPath = Folder("photo.png");
+            Settings.Default.MyVideoSearchPath = Reach.Folder("clip.avi");
+            Settings.Default.MyPictSearchPath = Reach.Folder("photo.png");
             var form = new ScreenSaverForm();
             var list = Reach.Field<System.Collections.Generic.List<MediaDetail>>(form, "videoList");
             form.Show();
