@@ -113,11 +113,10 @@ namespace TwentyFourSS.Tests
         {
             using (var form = new ScreenSaverForm()) {
                 object pane = Reach.Panes(form)[1];
-                int Busy(int pageType)
+                void Busy(int pageType)
                 {
                     Reach.SetField(pane, "loading", 4);
                     Reach.SetField(pane, "pageType", pageType);
-                    return pageType;
                 }
 
                 Busy(1);
