@@ -55,6 +55,12 @@ namespace TwentyFourSS.Tests
             return (object[])Field<Array>(form, "mediaBrowser");
         }
 
+        // The form's list of media that the panes take their items from.
+        public static List<PelleNor.MediaDetail> VideoList(ScreenSaverForm form)
+        {
+            return Field<List<PelleNor.MediaDetail>>(form, "videoList");
+        }
+
         public static Rectangle PaneRectangle(object pane)
         {
             return new Rectangle(Field<Point>(pane, "location"), Field<Size>(pane, "size"));

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -12,11 +11,6 @@ namespace TwentyFourSS.Tests
 {
     public class MediaTests : SettingsReset
     {
-        static List<MediaDetail> VideoList(ScreenSaverForm form)
-        {
-            return Reach.Field<List<MediaDetail>>(form, "videoList");
-        }
-
         [Fact]
         public void PanesTakeTheListItemsInTurnAndKeepThem()
         {
@@ -62,7 +56,7 @@ namespace TwentyFourSS.Tests
             string dir = Reach.Folder("wide.png");
             var form = new ScreenSaverForm();
             form.Show();
-            VideoList(form).Add(new LocalPictureDetail(Path.Combine(dir, "wide.png")));
+            Reach.VideoList(form).Add(new LocalPictureDetail(Path.Combine(dir, "wide.png")));
 
             Reach.Call(form, "LoadVideo", 0, 100, 50, 400, 400);
 
@@ -82,7 +76,7 @@ namespace TwentyFourSS.Tests
         {
             var form = new ScreenSaverForm();
             form.Show();
-            VideoList(form).Add(new LocalVideoDetail("/videos/clip.avi"));
+            Reach.VideoList(form).Add(new LocalVideoDetail("/videos/clip.avi"));
 
             Reach.Call(form, "LoadVideo", 2, 0, 300, 400, 300);
 

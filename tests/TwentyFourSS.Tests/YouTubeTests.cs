@@ -55,7 +55,7 @@ namespace TwentyFourSS.Tests
             Settings.Default.MyVideoSearchPath = Reach.Folder("clip.avi");
             Settings.Default.MyPictSearchPath = Reach.Folder("photo.png");
             var form = new ScreenSaverForm();
-            var list = Reach.Field<System.Collections.Generic.List<MediaDetail>>(form, "videoList");
+            var list = Reach.VideoList(form);
             form.Show();
 
             Assert.True(Reach.Until(() => list.Count == 5, 10000));
@@ -88,7 +88,7 @@ namespace TwentyFourSS.Tests
             table.Rows.Add("sea0000001", "95");
             var form = new ScreenSaverForm();
             form.Show();
-            Reach.Field<System.Collections.Generic.List<MediaDetail>>(form, "videoList").Add(new YouTubeVideoDetail(table.Rows[0]));
+            Reach.VideoList(form).Add(new YouTubeVideoDetail(table.Rows[0]));
 
             Assert.True((bool)Reach.Call(form, "LoadVideo", 1, 100, 0, 500, 400));
 
