@@ -26,7 +26,9 @@ namespace PelleNor {
 			WebResponse res = req.GetResponse( );
 
 			DataSet tmp = new DataSet( );
-			tmp.ReadXml( res.GetResponseStream( ) );
+			using( res ) {
+				tmp.ReadXml( res.GetResponseStream( ) );
+			}
 
 			// Only rows of the "video" table become results; a response with no video elements
 			// yields null, not an empty array.

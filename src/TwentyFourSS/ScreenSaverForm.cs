@@ -191,7 +191,7 @@ namespace TwentyFourSS {
             int waitTime;
 
             dispDateTime = DateTime.Now;
-            UpdateClockDisplay(dispDateTime);
+            BeginInvoke(new Action<DateTime>(UpdateClockDisplay), dispDateTime);
             // Sleeps up to the end of the current second, so the first tick lands near a second
             // boundary. At 250 ms this sleeps 749 ms.
             Thread.Sleep(999 - dispDateTime.Millisecond);
@@ -203,7 +203,7 @@ namespace TwentyFourSS {
                 if (DateTime.Now.Second != dispDateTime.Second)
                 {
                     dispDateTime = DateTime.Now;
-                    UpdateClockDisplay(dispDateTime);
+                    BeginInvoke(new Action<DateTime>(UpdateClockDisplay), dispDateTime);
 
                     try {
                         if (tickSound != null) {
@@ -233,8 +233,10 @@ namespace TwentyFourSS {
         private void UpdateClockDisplay(DateTime disp_time)
         {
             Rectangle part;
+            Bitmap shownPict = clockPict;
 
-            numberPics = Properties.Resources.NumberPics;
+            if (numberPics == null)
+                numberPics = Properties.Resources.NumberPics;
             clockPict = Properties.Resources.DigitalClockPict;
 
             Graphics g = Graphics.FromImage(clockPict);
@@ -258,6 +260,8 @@ namespace TwentyFourSS {
             g.Dispose();
 
             clockPictureBox.Image = clockPict;
+            if (shownPict != null)
+                shownPict.Dispose();
         }
 
         private void ytVideoThread_DoWork(object sender, DoWorkEventArgs args)
@@ -518,6 +522,7 @@ namespace TwentyFourSS {
                 status.loading = playingVideo;
                 Bitmap image = new Bitmap(target.location);
                 status.control.Size = EmbedVideoPage.GetFillSize(width * 9 / 10, height * 9 / 10, image.Width, image.Height);
+                image.Dispose();
                 status.control.Location = new Point(
                     x + (width - status.control.Size.Width) / 2, y + (height - status.control.Size.Height) / 2);
 

@@ -36,19 +36,34 @@ namespace TwentyFourSS.Tests
                     }
                     Assert.True(lit > 0, "digit " + digit[i] + " is blank");
                 }
+
+                // The next second's drawing releases the picture it replaces and reuses the digits.
+                Bitmap digitsUsed = Reach.Field<Bitmap>(form, "numberPics");
+                Reach.Call(form, "UpdateClockDisplay", new DateTime(2026, 12, 13, 19, 48, 6));
+                Assert.NotSame(shown, clock.Image);
+                Assert.Throws<ArgumentException>(() => shown.Width);
+                Assert.Same(digitsUsed, Reach.Field<Bitmap>(form, "numberPics"));
             }
         }
 
         [Fact]
         public void ShownClockIsRedrawnEachSecond()
         {
-            var form = new ScreenSaverForm();
-            form.Show();
-            Assert.True(Reach.Until(() => Reach.Field<DateTime>(form, "dispDateTime") != default(DateTime), 3000));
-            DateTime first = Reach.Field<DateTime>(form, "dispDateTime");
+            // The clock's picture box may be touched only on the thread that made it.
+            bool checking = Control.CheckForIllegalCrossThreadCalls;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try {
+                var form = new ScreenSaverForm();
+                form.Show();
+                Assert.True(Reach.Until(() => Reach.Field<DateTime>(form, "dispDateTime") != default(DateTime), 3000));
+                DateTime first = Reach.Field<DateTime>(form, "dispDateTime");
 
-            Assert.True(Reach.Until(() => Reach.Field<DateTime>(form, "dispDateTime").Second != first.Second, 2500));
-            form.Close();
+                Assert.True(Reach.Until(() => Reach.Field<DateTime>(form, "dispDateTime").Second != first.Second, 2500));
+                form.Close();
+            }
+            finally {
+                Control.CheckForIllegalCrossThreadCalls = checking;
+            }
         }
 
         [Fact]

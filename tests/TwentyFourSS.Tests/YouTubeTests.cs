@@ -34,9 +34,6 @@ namespace TwentyFourSS.Tests
             process.BeginErrorReadLine();
             process.StandardOutput.ReadLine();
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
-            // YouTubeAPI leaves each response open, which keeps its connection taken; the program
-            // asks once a run, the tests more often.
-            ServicePointManager.DefaultConnectionLimit = 10;
         }
 
         public void Dispose()
