@@ -39,7 +39,9 @@ namespace PelleNor {
 							  "function TimeoutNotice() { window.external.onTimeout(" + player_id.ToString() + "); }";
 			}
 
-			string data = "<HTML><HEAD></HEAD><BODY text=\"#ADFF2F\" bgcolor=\"#000000\"><OBJECT ID=\"Player\"" + 
+			// The FOR/EVENT script forwards each player playStateChange value to the host with
+			// this player id.
+			return "<HTML><HEAD></HEAD><BODY text=\"#ADFF2F\" bgcolor=\"#000000\"><OBJECT ID=\"Player\"" + 
 						  "style=\"margin-top:-15px; margin-left:-10px;\" width=\"" + width.ToString( ) + "\" height=\"" + height.ToString( ) +
 						  "\" classid=\"CLSID:6BF52A52-394A-11d3-B153-00C04F79FAA6\">" +
 						  "<PARAM name=\"url\" value=\"" + WebUtility.HtmlEncode( url ) + "\">" +
@@ -51,9 +53,6 @@ namespace PelleNor {
 						  "function NotifyStateChange(new_state) { window.external.onWindowsMediaPlayerStateChange(" + player_id.ToString() + ",new_state); }" +
 						  "</SCRIPT>" +
 						  "<SCRIPT LANGUAGE = \"JScript\"  FOR = Player EVENT = playStateChange(NewState)>NotifyStateChange(NewState);</SCRIPT></BODY></HTML>";
-			// The FOR/EVENT script forwards each player playStateChange value to the host with
-			// this player id.
-			return data;
 		}
 
 		/// <summary>
