@@ -440,7 +440,6 @@ namespace TwentyFourSS {
             int i, j;
             MediaDetail tmp;
             BrowserStatus status = mediaBrowser[browser_index];
-            string tempFile;
 
             status.control.Hide();
 
@@ -493,11 +492,10 @@ namespace TwentyFourSS {
                 int getTime = 0;
                 if (Properties.Settings.Default.UseVideoInterval)
                     getTime = (int)Properties.Settings.Default.VideoIntervalTime * 1000;
-                tempFile = ytPlayer.CreatePlayerPage(browser_index, status.control.Width, status.control.Height, getTime);
 
                 // Kept so onDocumentCompleted can delete the page file once it has loaded.
-                status.tempFile = tempFile;
-                status.control.Navigate(tempFile);
+                status.tempFile = ytPlayer.CreatePlayerPage(browser_index, status.control.Width, status.control.Height, getTime);
+                status.control.Navigate(status.tempFile);
             }
             else if (videoList[playingVideo].GetType().Name == "LocalVideoDetail")
             {
