@@ -489,12 +489,12 @@ namespace TwentyFourSS {
                 status.control.Location = new Point(
                     x + (width - status.control.Size.Width) / 2, y + (height - status.control.Size.Height) / 2);
 
-                int getTime = 0;
+                int timeLimit = 0;
                 if (Properties.Settings.Default.UseVideoInterval)
-                    getTime = (int)Properties.Settings.Default.VideoIntervalTime * 1000;
+                    timeLimit = (int)Properties.Settings.Default.VideoIntervalTime * 1000;
 
                 // Kept so onDocumentCompleted can delete the page file once it has loaded.
-                status.tempFile = ytPlayer.CreatePlayerPage(browser_index, status.control.Width, status.control.Height, getTime);
+                status.tempFile = ytPlayer.CreatePlayerPage(browser_index, status.control.Width, status.control.Height, timeLimit);
                 status.control.Navigate(status.tempFile);
             }
             else if (videoList[playingVideo].GetType().Name == "LocalVideoDetail")
@@ -506,12 +506,12 @@ namespace TwentyFourSS {
                 status.control.Location = new Point(
                     x + (width - status.control.Size.Width) / 2, y + (height - status.control.Size.Height) / 2);
 
-                int getTime = 0;
+                int timeLimit = 0;
                 if (Properties.Settings.Default.UseVideoInterval)
-                    getTime = (int)Properties.Settings.Default.VideoIntervalTime * 1000;
+                    timeLimit = (int)Properties.Settings.Default.VideoIntervalTime * 1000;
                 status.control.DocumentText = EmbedVideoPage.GetViewPageByWMP(
                     browser_index, target.location, status.control.Width, status.control.Height,
-                    Properties.Settings.Default.VideoMute, getTime);
+                    Properties.Settings.Default.VideoMute, timeLimit);
             }
             else if (videoList[playingVideo].GetType().Name == "LocalPictureDetail")
             {
