@@ -25,14 +25,14 @@ namespace PelleNor {
 			WebRequest	req = WebRequest.Create( uri );
 			WebResponse res = req.GetResponse( );
 
-			DataSet tmp = new DataSet( );
+			DataSet data = new DataSet( );
 			using( res ) {
-				tmp.ReadXml( res.GetResponseStream( ) );
+				data.ReadXml( res.GetResponseStream( ) );
 			}
 
 			// Only rows of the "video" table become results; a response with no video elements
 			// yields null, not an empty array.
-			DataTable tbl = tmp.Tables[ "video" ];
+			DataTable tbl = data.Tables[ "video" ];
 			if( tbl == null ) {
 				return null;
 			}
